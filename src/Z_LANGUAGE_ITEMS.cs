@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+using ProtoBuf;
+
+[ProtoContract()]
+public class Z_LANGUAGE_ITEMS
+{
+    /// <summary>
+    /// Throws on a duplicate id or an item that is not Z_LANGUAGE_ITEMS_DATA.
+    /// </summary>
+    public void AddItem(int id, object item)
+    {
+        Para.Add(id, (Z_LANGUAGE_ITEMS_DATA) item);
+    }
+
+    [ProtoMember(1, IsRequired = true)]
+    public Dictionary<int, Z_LANGUAGE_ITEMS_DATA> Para = new Dictionary<int, Z_LANGUAGE_ITEMS_DATA>();
+}
