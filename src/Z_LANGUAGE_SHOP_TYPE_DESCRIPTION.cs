@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using ProtoBuf;
 
 /// <summary>
-/// Row of the shop type description table; every field is required, so a row missing any of them
-/// fails to deserialize.
+/// Row of the shop type description table; every field is required, so each is always written, and
+/// a row missing one still reads, with it 0 or null.
 /// </summary>
 [ProtoContract()]
 public class Z_LANGUAGE_SHOP_TYPE_DESCRIPTION_DATA

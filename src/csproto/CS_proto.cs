@@ -350,7 +350,8 @@ namespace csproto {
     }
   
     /// <summary>
-    /// Every field is required, so a login missing any of them fails to deserialize.
+    /// Every field is required, so each is always written; a login missing one still reads, with
+    /// it 0 or null.
     /// </summary>
     [global::ProtoBuf.ProtoContract(Name=@"CSReqAccountLogin")]
     [global::System.Serializable]    
@@ -441,8 +442,8 @@ namespace csproto {
         }
         private CSGamePlayer _Player = null;
         /// <summary>
-        /// Player is required, so a login reply without a player fails both to serialize and to
-        /// deserialize.
+        /// Player is required, yet a login reply without a player is written without it and reads back
+        /// with Player null.
         /// </summary>
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"Player", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public CSGamePlayer Player
