@@ -57,8 +57,7 @@ namespace csproto
             // The member type needs a public parameterless constructor, or ctor is null and Invoke
             // throws.
             ConstructorInfo ctor = member.MemberType.GetConstructor(new Type[] { });
-            var obj = ctor.Invoke(null);
-            ((PropertyInfo)member.Member).SetValue(msg, obj, null);
+            ((PropertyInfo)member.Member).SetValue(msg, ctor.Invoke(null), null);
 
             return id;
         }
